@@ -2,6 +2,7 @@ namespace Chiusure
 {
     using System;
     using System.ComponentModel;
+    using System.Configuration;
     using System.Windows.Forms;
 
     public partial class ChiusureForm : System.Windows.Forms.Form
@@ -290,6 +291,8 @@ namespace Chiusure
         public ChiusureForm()
         {
             InitializeComponent();
+            SqlConnCont.ConnectionString = ConfigurationManager.ConnectionStrings["SqlConnCont"].ConnectionString;
+            SqlConn.ConnectionString = ConfigurationManager.ConnectionStrings["SqlConn"].ConnectionString;
         }
 
         protected override void Dispose(bool disposing)
