@@ -293,6 +293,39 @@ namespace Chiusure
             InitializeComponent();
             SqlConnCont.ConnectionString = ConfigurationManager.ConnectionStrings["SqlConnCont"].ConnectionString;
             SqlConn.ConnectionString = ConfigurationManager.ConnectionStrings["SqlConn"].ConnectionString;
+            foreach (var cell in new[] { DataGridImageCell1, DataGridImageCell2, DataGridImageCell3, DataGridImageCell4, DataGridImageCell5, DataGridImageCell6, DataGridImageCell7, DataGridImageCell8, DataGridImageCell9 })
+            {
+                cell.theImages = ImageStampa;
+            }
+            Load += ChiusureForm_Load;
+            ComboSelAnnoCont.SelectedIndexChanged += ComboSelAnnoCont_SelectedIndexChanged;
+        }
+
+        private void ChiusureForm_Load(object sender, EventArgs e)
+        {
+            daControlCont.Fill(DsChiusure1);
+            daTabCausali.Fill(DsChiusure1);
+            daTabBolliGiornale.Fill(DsChiusure1);
+            ComboSelAnnoCont.DisplayMember = "Anno";
+            ComboSelAnnoCont.ValueMember = "Anno";
+            ComboSelAnnoCont.DataSource = DataViewAnniCont;
+        }
+
+        private void ComboSelAnnoCont_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SqlSelectCommand9.Parameters["@MeseDa"].Value = 1;
+            var grids = new[] { DataGridRegistri, DataGridGiornale, DataGridComunicaz, DataGrid1 };
+            var adapters = new[] { daTabRegistri, daTabGiornale, daComunicazLiqIva, daStampaTabIva };
+            for (int i = 0; i < grids.Length; i++)
+            {
+                // Mono's DataGrid shows the rows that a list holds when it is bound to it, not those filled in later.
+                var view = (System.Data.DataView)grids[i].DataSource;
+                grids[i].DataSource = null;
+                adapters[i].SelectCommand.Parameters["@AnnoID"].Value = ComboSelAnnoCont.SelectedValue;
+                view.Table.Clear();
+                adapters[i].Fill(DsChiusure1);
+                grids[i].DataSource = view;
+            }
         }
 
         protected override void Dispose(bool disposing)

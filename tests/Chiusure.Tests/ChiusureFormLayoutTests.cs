@@ -5,6 +5,7 @@ using Xunit;
 
 namespace Chiusure.Tests
 {
+    [Collection("Database")]
     public class ChiusureFormLayoutTests
     {
         static IEnumerable<Control> All(Control parent)

@@ -7,6 +7,7 @@ using Xunit;
 
 namespace Chiusure.Tests
 {
+    [Collection("Database")]
     public class ChiusureFormTests
     {
         [Fact]

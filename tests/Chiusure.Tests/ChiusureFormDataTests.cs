@@ -1,0 +1,54 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Chiusure.Tests
+{
+    [Collection("Database")]
+    public class ChiusureFormDataTests
+    {
+        static int[] Years(ChiusureForm form, DataGrid grid)
+        {
+            var rows = (CurrencyManager)form.BindingContext[grid.DataSource, grid.DataMember];
+            return rows.List.Cast<DataRowView>().Select(row => (int)row["AnnoID"]).ToArray();
+        }
+
+        [Fact]
+        public void TheFormListsTheYearsAndShowsTheFirst()
+        {
+            using (var form = new ChiusureForm())
+            {
+                form.Show();
+                Application.DoEvents();
+
+                Assert.Equal(new[] { AccountingDatabase.FirstYear, AccountingDatabase.OtherYear }, form.ComboSelAnnoCont.Items.Cast<DataRowView>().Select(row => (int)row["Anno"]));
+                foreach (var grid in new[] { form.DataGridRegistri, form.DataGridGiornale, form.DataGridComunicaz, form.DataGrid1 })
+                    Assert.Equal(new[] { AccountingDatabase.FirstYear, AccountingDatabase.FirstYear }, Years(form, grid));
+                Assert.Equal(2, form.DataGridRegistri.VisibleRowCount);
+                Assert.Equal(2, form.DataGrid1.VisibleRowCount);
+                Assert.Equal(new[] { AccountingDatabase.FirstYear, AccountingDatabase.OtherYear }, Years(form, form.DataGridBolloGio));
+                foreach (var combo in new[] { form.ComboCauApertura, form.ComboCauChiusura })
+                    Assert.Equal(new[] { "Chiusura conti", "Apertura conti" }, combo.Items.Cast<object>().Select(combo.GetItemText));
+                Assert.Same(form.ImageStampa, form.DataGridImageCell1.theImages);
+            }
+        }
+
+        [Fact]
+        public void ChoosingTheOtherYearShowsOnlyItsRows()
+        {
+            using (var form = new ChiusureForm())
+            {
+                form.Show();
+                Application.DoEvents();
+
+                form.ComboSelAnnoCont.SelectedIndex = 1;
+                Application.DoEvents();
+
+                foreach (var grid in new[] { form.DataGridRegistri, form.DataGridGiornale, form.DataGridComunicaz, form.DataGrid1 })
+                    Assert.Equal(new[] { AccountingDatabase.OtherYear, AccountingDatabase.OtherYear }, Years(form, grid));
+                Assert.Equal(2, form.DataGridRegistri.VisibleRowCount);
+            }
+        }
+    }
+}
