@@ -32,6 +32,7 @@ namespace Chiusure.Tests
             {
                 connection.Open();
                 Insert(connection, "ControlCont", "Anno", 0);
+                Insert(connection, "StampaTabIva", "AnnoID", FirstYear, "MeseID", 0, "IvaID", "22", "ImpAcquisti", 300);
                 Insert(connection, "TabCausali", "CauID", "CHI", "DescIta", "Chiusura conti");
                 Insert(connection, "TabCausali", "CauID", "APE", "DescIta", "Apertura conti");
                 foreach (int year in new[] { FirstYear, OtherYear })
