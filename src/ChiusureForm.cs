@@ -1,7 +1,6 @@
 namespace Chiusure
 {
     using System;
-    using System.ComponentModel;
     using System.Configuration;
     using System.Windows.Forms;
 
