@@ -304,7 +304,9 @@ namespace Chiusure
         {
             daControlCont.Fill(DsChiusure1);
             daTabCausali.Fill(DsChiusure1);
+            DataGridBolloGio.DataSource = null;
             daTabBolliGiornale.Fill(DsChiusure1);
+            DataGridBolloGio.DataSource = TabBolliGiornaleBindingSource;
             ComboSelAnnoCont.DisplayMember = "Anno";
             ComboSelAnnoCont.ValueMember = "Anno";
             ComboSelAnnoCont.DataSource = DataViewAnniCont;

@@ -28,6 +28,9 @@ namespace Chiusure.Tests
                 Assert.Equal(2, form.DataGridRegistri.VisibleRowCount);
                 Assert.Equal(2, form.DataGrid1.VisibleRowCount);
                 Assert.Equal(new[] { AccountingDatabase.FirstYear, AccountingDatabase.OtherYear }, Years(form, form.DataGridBolloGio));
+                form.TabControl1.SelectedTab = form.TabGiornale;
+                Application.DoEvents();
+                Assert.Equal(2 + 1, form.DataGridBolloGio.VisibleRowCount); // both records and the row for a new one
                 foreach (var combo in new[] { form.ComboCauApertura, form.ComboCauChiusura })
                     Assert.Equal(new[] { "Chiusura conti", "Apertura conti" }, combo.Items.Cast<object>().Select(combo.GetItemText));
                 Assert.Same(form.ImageStampa, form.DataGridImageCell1.theImages);
