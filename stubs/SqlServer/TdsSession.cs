@@ -338,7 +338,7 @@ namespace SqlServer
             if (value == null)
                 return DBNull.Value;
             if (value is DateTime)
-                return ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss.fff");
+                return ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture);
             if (value is bool)
                 return (bool)value ? 1L : 0L;
             if (value is decimal)

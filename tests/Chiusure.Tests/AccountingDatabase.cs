@@ -22,7 +22,9 @@ namespace Chiusure.Tests
             var connectionString = ConfigurationManager.ConnectionStrings["SqlConnCont"].ConnectionString;
             int port = int.Parse(new SqlConnectionStringBuilder(connectionString).DataSource.Split(',')[1]);
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SqlServer.exe");
-            server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " \"" + file + "\"") { UseShellExecute = false });
+            var start = new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " \"" + file + "\"") { UseShellExecute = false };
+            start.EnvironmentVariables["LC_ALL"] = "fi_FI.UTF-8"; // a locale whose time separator is '.': stored dates must not follow it
+            server = Process.Start(start);
             for (int tries = 0; !Listening(port); tries++)
             {
                 Assert.True(tries < 100, "the stand-in does not listen");
