@@ -53,5 +53,22 @@ namespace Chiusure.Tests
                 Assert.Equal(2, form.DataGridRegistri.VisibleRowCount);
             }
         }
+
+        [Fact]
+        public void AVatTableRowThatTheFormShowsIsSavedUnderItsCharKey()
+        {
+            using (var form = new ChiusureForm())
+            {
+                form.Show();
+                Application.DoEvents();
+
+                form.DsChiusure1.StampaTabIva.Rows[0]["ImpAcquisti"] = 450m; // IvaID "22" comes back padded to char(3)
+                form.daStampaTabIva.Update(form.DsChiusure1);
+                form.DsChiusure1.StampaTabIva.Clear();
+                form.daStampaTabIva.Fill(form.DsChiusure1);
+
+                Assert.Equal(450m, form.DsChiusure1.StampaTabIva.Rows[0]["ImpAcquisti"]);
+            }
+        }
     }
 }
