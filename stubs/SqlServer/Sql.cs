@@ -50,8 +50,8 @@ namespace SqlServer
         public static string Translate(string statement)
         {
             statement = Regex.Replace(statement, @"\bSCOPE_IDENTITY\s*\(\s*\)", "last_insert_rowid()", RegexOptions.IgnoreCase);
-            // char(n) values come back padded, as from SQL Server, which also compares them without their trailing blanks
-            statement = Regex.Replace(statement, @"\bn?char\s*\(\s*\d+\s*\)", "$0 COLLATE RTRIM", RegexOptions.IgnoreCase);
+            // char(n) columns: their values come back padded, as from SQL Server, which also compares them without trailing blanks
+            statement = Regex.Replace(statement, @"(?<=\]\s+)n?char\s*\(\s*\d+\s*\)", "$0 COLLATE RTRIM", RegexOptions.IgnoreCase);
             return Regex.Replace(statement, @"\bint\s+IDENTITY\s*\(\s*1\s*,\s*1\s*\)\s+NOT\s+NULL\s+PRIMARY\s+KEY", "INTEGER PRIMARY KEY AUTOINCREMENT", RegexOptions.IgnoreCase);
         }
     }
