@@ -1,21 +1,7 @@
 namespace Chiusure
 {
     using Microsoft.VisualBasic;
-    using Microsoft.VisualBasic.CompilerServices;
-    using System;
-    using System.ComponentModel;
-    using System.Data;
-    using System.Diagnostics;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Drawing;
-    using System.Drawing.Printing;
-    using System.Reflection.Emit;
-    using System.Text;
     using System.Windows.Forms;
-    using ControlsDorribex;
-    using System.Runtime.CompilerServices;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
 
     public partial class ChiusureForm : System.Windows.Forms.Form
     {
